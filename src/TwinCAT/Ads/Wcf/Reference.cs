@@ -188,6 +188,85 @@ namespace TcAdsWcf_Sample10.TwinCAT.Ads.Wcf {
         }
     }
     
+    public class Read1CompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        public Read1CompletedEventArgs1(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsErrorFault", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class AdsErrorFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsErrorErrorFault", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class AdsErrorErrorFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArgumentErrorFault", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class ArgumentErrorFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UnexpectedErrorFault", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class UnexpectedErrorFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsNotificationClientNotFoundErrorFault", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class AdsNotificationClientNotFoundErrorFault : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StateInfo", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class StateInfo : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceInfo", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class DeviceInfo : object {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsVersion", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public partial class AdsVersion : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsErrorCode", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public enum AdsErrorCode : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TargetPortNotFound = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DeviceInvalidSize = 1797,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DeviceSymbolNotFound = 1808,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AmsPort", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public enum AmsPort : int {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdsReservedIndexGroups", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
+    public enum AdsReservedIndexGroups : int {
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AdsReservedIndexOffset", Namespace="http://privalix.com/TwinCAT/Ads/Wcf/Types")]
     public enum AdsReservedIndexOffset : int {
@@ -284,5 +363,60 @@ namespace TcAdsWcf_Sample10.TwinCAT.Ads.Wcf {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Removed = 2,
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class TcAdsServiceSimplexClient : System.ServiceModel.ClientBase<TcAdsWcf_Sample10.TwinCAT.Ads.Wcf.ITcAdsServiceSimplex> {
+        
+        private BeginOperationDelegate onBeginRead1Delegate;
+        
+        private EndOperationDelegate onEndRead1Delegate;
+        
+        private System.Threading.SendOrPostCallback onRead1CompletedDelegate;
+        
+        public TcAdsServiceSimplexClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public event System.EventHandler<Read1CompletedEventArgs1> Read1Completed;
+        
+        private System.IAsyncResult OnBeginRead1(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string netId = ((string)(inValues[0]));
+            int port = ((int)(inValues[1]));
+            string variableName = ((string)(inValues[2]));
+            int length = ((int)(inValues[3]));
+            return base.Channel.BeginRead1(netId, port, variableName, length, callback, asyncState);
+        }
+        
+        private object[] OnEndRead1(System.IAsyncResult result) {
+            byte[] retVal = base.Channel.EndRead1(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnRead1Completed(object state) {
+            if ((this.Read1Completed != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.Read1Completed(this, new Read1CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Read1Async(string netId, int port, string variableName, int length) {
+            if ((this.onBeginRead1Delegate == null)) {
+                this.onBeginRead1Delegate = new BeginOperationDelegate(this.OnBeginRead1);
+            }
+            if ((this.onEndRead1Delegate == null)) {
+                this.onEndRead1Delegate = new EndOperationDelegate(this.OnEndRead1);
+            }
+            if ((this.onRead1CompletedDelegate == null)) {
+                this.onRead1CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRead1Completed);
+            }
+            base.InvokeAsync(this.onBeginRead1Delegate, new object[] {
+                        netId,
+                        port,
+                        variableName,
+                        length}, this.onEndRead1Delegate, this.onRead1CompletedDelegate, null);
+        }
     }
 }

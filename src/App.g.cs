@@ -1,0 +1,21 @@
+//------------------------------------------------------------------------------
+// What the markup compiler generates from App.xaml.
+//------------------------------------------------------------------------------
+
+namespace TcAdsWcf_Sample10 {
+    
+    
+    public partial class App : System.Windows.Application {
+        
+        private bool _contentLoaded;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Windows.Application.LoadComponent(this, new System.Uri("/TcAdsWcf_Sample10;component/App.xaml", System.UriKind.Relative));
+        }
+    }
+}
