@@ -54,8 +54,8 @@ namespace TcAdsWcf_Sample10
             {
                 string errorMsg = e.ExceptionObject.Message + e.ExceptionObject.StackTrace;
                 // The text goes inside a double-quoted script literal, so quotes become single and
-                // CRLF becomes a literal \n. For example, a"b then CRLF becomes a'b\n.
-                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n");
+                // each line break, CRLF or LF, becomes a literal \n. For example, a"b then CRLF becomes a'b\n.
+                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n").Replace("\n", @"\n");
 
                 System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight Application " + errorMsg + "\");");
             }

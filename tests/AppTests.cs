@@ -90,7 +90,7 @@ namespace TcAdsWcf_Sample10.Tests
             Console.SetOut(page);
             try
             {
-                Deployment.Current.Dispatcher.BeginInvoke(() => throw new InvalidOperationException("say \"no\"\r\nnow"));
+                Deployment.Current.Dispatcher.BeginInvoke(() => throw new InvalidOperationException("say \"no\"\r\nnow\nthen"));
                 Deployment.Current.Dispatcher.WaitIdle();
             }
             finally
@@ -99,7 +99,9 @@ namespace TcAdsWcf_Sample10.Tests
             }
 
             string eval = "HtmlPage.Window.Eval: ";
-            Assert.StartsWith(eval + "throw new Error(\"Unhandled Error in Silverlight Application say 'no'\\nnow", page.ToString());
+            Assert.StartsWith(eval + "throw new Error(\"Unhandled Error in Silverlight Application say 'no'\\nnow\\nthen", page.ToString());
+            // A line break left in the script's string literal would break the script.
+            Assert.DoesNotContain("\n", page.ToString().TrimEnd());
             Assert.Equal(-1, page.ToString().IndexOf(eval, eval.Length));
             Assert.Equal("CommunicationException: ", ClickRead()[0]);
         }
