@@ -41,45 +41,39 @@ namespace TcAdsWcf_Sample10
                 // nothing.
                 if (e.Error.GetType().Equals(typeof(FaultException<AdsErrorFault>)))
                 {
-                    System.ServiceModel.FaultException<AdsErrorFault> fault = e.Error as FaultException<AdsErrorFault>;
                     Debug.WriteLine("AdsErrorFault: ");
-                    Debug.WriteLine(fault.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 if (e.Error.GetType().Equals(typeof(FaultException<AdsErrorErrorFault>)))
                 {
-                    System.ServiceModel.FaultException<AdsErrorErrorFault> fault = e.Error as FaultException<AdsErrorErrorFault>;
                     Debug.WriteLine("AdsErrorErrorFault: ");
-                    Debug.WriteLine(fault.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 if (e.Error.GetType().Equals(typeof(FaultException<ArgumentErrorFault>)))
                 {
-                    System.ServiceModel.FaultException<ArgumentErrorFault> fault = e.Error as FaultException<ArgumentErrorFault>;
                     Debug.WriteLine("ArgumentErrorFault: ");
-                    Debug.WriteLine(fault.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 if (e.Error.GetType().Equals(typeof(FaultException<UnexpectedErrorFault>)))
                 {
-                    System.ServiceModel.FaultException<UnexpectedErrorFault> fault = e.Error as FaultException<UnexpectedErrorFault>;
                     Debug.WriteLine("UnexpectedErrorFault: ");
-                    Debug.WriteLine(fault.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 // Only a plain CommunicationException matches here; subclasses of it are skipped.
                 if (e.Error.GetType().Equals(typeof(CommunicationException)))
                 {
-                    CommunicationException commEx = e.Error as CommunicationException;
                     Debug.WriteLine("CommunicationException: ");
-                    Debug.WriteLine(commEx.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 if (e.Error.GetType().Equals(typeof(TimeoutException)))
                 {
-                    TimeoutException timeEx = e.Error as TimeoutException;
                     Debug.WriteLine("TimeoutException: ");
-                    Debug.WriteLine(timeEx.Message);
+                    Debug.WriteLine(e.Error.Message);
                 }
 
                 // Only an exception whose type is exactly Exception lands here, not a catch-all.
